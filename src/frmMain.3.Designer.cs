@@ -173,9 +173,9 @@ namespace InstrumentMain
             this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(230)))), ((int)(((byte)(245)))));
+            this.panel1.Controls.Add(this.lblOutMessage);
             this.panel1.Controls.Add(this.txtOutUserNM);
             this.panel1.Controls.Add(this.txtOutUser);
-            this.panel1.Controls.Add(this.lblOutMessage);
             this.panel1.Controls.Add(this.txtOut);
             this.panel1.Controls.Add(this.label10);
             this.panel1.Controls.Add(this.pictureBox1);

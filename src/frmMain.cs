@@ -282,7 +282,8 @@ namespace InstrumentMain
                     items.Add(lstView.Rows[i]["INSTRMNTCLSCD"].ToString(), lstView.Rows[i]["INSTRMNTCLSNM"].ToString());
                 }
             }
-            cmbInstrmntClscd.DataSource = new BindingSource(items, null);
+            // Mono's BindingSource takes no empty dictionary: it is handed on as a list
+            cmbInstrmntClscd.DataSource = new BindingSource(new List<KeyValuePair<string, string>>(items), null);
             cmbInstrmntClscd.DisplayMember = "Value";
             cmbInstrmntClscd.ValueMember = "key";
 
