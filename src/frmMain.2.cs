@@ -557,13 +557,13 @@ namespace InstrumentMain
                 }
                 if (this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["STIME"].Index].Value == null)
                 {
-                    // An empty start time is filled into the grid itself, not just into the sent
-                    // value. It therefore stays visible after a failed refresh.
-                    this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["STIME"].Index].Value = "0000";
+                    // An empty start time is filled into the grid itself as midnight, which is
+                    // sent as 0000. It therefore stays visible after a failed refresh.
+                    this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["STIME"].Index].Value = "00:00";
                 }
                 if (this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ETIME"].Index].Value == null)
                 {
-                    this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ETIME"].Index].Value = "0000";
+                    this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ETIME"].Index].Value = "00:00";
                 }
                 if (this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ACTIVECLS"].Index].Value == null)
                 {

@@ -525,6 +525,7 @@ namespace InstrumentMain
         private void sbDisplayPlaceInfo()
         {
             spdPlace_Sheet1.Rows.Count = 0;
+            spdPlaceList_Sheet1.Rows.Count = 0;
 
             Common.clsConst myConst = new Common.Loadifno().GetConnStr();
 
