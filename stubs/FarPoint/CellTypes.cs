@@ -132,6 +132,8 @@ namespace FarPoint.Win.Spread.CellType
 
         public string Format(object value) { return value == null ? "" : value.ToString(); }
 
+        const float MinModule = 0.254f / 25.4f * 96f;
+
         /// <summary>A length such as "15.61mm", "1in", "12pt" or "40" (pixels) in 1/96 inch; "" is 0.</summary>
         internal static float Length(string s)
         {
@@ -160,8 +162,11 @@ namespace FarPoint.Win.Spread.CellType
             float ht = BarSize == null ? 0 : Length(BarSize.Height);
             if (w <= 0) w = cell.Width - quietL - quietR;
             if (ht <= 0) ht = cell.Height;
-            float module = w / bars.Length;
-            if (snap) { module = Math.Max(1f, (float)Math.Floor(module)); w = module * bars.Length; }
+            // Bars narrower than a scanner can read (the form asks 15.61mm for ~140 modules) are widened,
+            // up to 0.254 mm (10 mil) a module, as far as the cell allows.
+            float module = Math.Max(w / bars.Length, Math.Min(MinModule, (cell.Width - quietL - quietR) / bars.Length));
+            if (snap) module = Math.Max(1f, (float)Math.Floor(module));
+            w = module * bars.Length;
             float total = quietL + w + quietR;
             float x = h == CellHorizontalAlignment.Left ? cell.X : h == CellHorizontalAlignment.Right ? cell.Right - total : cell.X + (cell.Width - total) / 2;
             float y = v == CellVerticalAlignment.Top ? cell.Y : v == CellVerticalAlignment.Bottom ? cell.Bottom - ht : cell.Y + (cell.Height - ht) / 2;

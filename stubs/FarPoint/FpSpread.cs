@@ -374,8 +374,8 @@ namespace FarPoint.Win.Spread
             else if (date != null)
             {
                 string f = date.Pattern;
-                DateTimePicker p = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = f };
-                p.ShowUpDown = f.IndexOfAny(new[] { 'd', 'M', 'y' }) < 0;
+                // Spin buttons rather than a drop-down: Mono's drop-down calendar draws no days under a Korean locale or font.
+                DateTimePicker p = new DateTimePicker { Format = DateTimePickerFormat.Custom, CustomFormat = f, ShowUpDown = true };
                 DateTime d;
                 p.Value = date.TryGetDate(value, out d) && d >= p.MinDate && d <= p.MaxDate ? d : DateTime.Now;
                 ed = p;

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
 using FarPoint.Win.Spread.CellType;
@@ -63,7 +64,7 @@ namespace FarPoint.Win.Spread
                     if (rowHeader)
                     {
                         Row row = s.rows[ri];
-                        DrawHeader(g, font, new Rectangle(at.X, yy, hw, h), row.Label, row.headerBack, screen && ri == s.ActiveRowIndex);
+                        DrawHeader(g, font, new Rectangle(at.X, yy, hw, h), row.Label, row.headerBack, screen && ri == s.ActiveRowIndex, screen);
                     }
                     yy += h;
                 }
@@ -74,16 +75,16 @@ namespace FarPoint.Win.Spread
                 foreach (int ci in cols)
                 {
                     int w = s.ColWidth(ci);
-                    DrawHeader(g, font, new Rectangle(xx, at.Y, w, hh), s.ColumnHeaderText(ci), Color.Empty, screen && ci == s.ActiveColumnIndex);
+                    DrawHeader(g, font, new Rectangle(xx, at.Y, w, hh), s.ColumnHeaderText(ci), Color.Empty, screen && ci == s.ActiveColumnIndex, screen);
                     xx += w;
                 }
-                if (rowHeader) DrawHeader(g, font, new Rectangle(at.X, at.Y, hw, hh), "", Color.Empty, false);
+                if (rowHeader) DrawHeader(g, font, new Rectangle(at.X, at.Y, hw, hh), "", Color.Empty, false, screen);
             }
             g.Restore(state);
             return r;
         }
 
-        static void DrawHeader(Graphics g, Font font, Rectangle rc, string text, Color back, bool active)
+        static void DrawHeader(Graphics g, Font font, Rectangle rc, string text, Color back, bool active, bool screen)
         {
             using (SolidBrush b = new SolidBrush(!back.IsEmpty ? back : active ? HeaderActive : HeaderBack)) g.FillRectangle(b, rc);
             using (Pen p = new Pen(HeaderLine))
@@ -91,7 +92,7 @@ namespace FarPoint.Win.Spread
                 g.DrawLine(p, rc.Right - 1, rc.Top, rc.Right - 1, rc.Bottom - 1);
                 g.DrawLine(p, rc.Left, rc.Bottom - 1, rc.Right - 1, rc.Bottom - 1);
             }
-            DrawText(g, font, text, rc, StringAlignment.Center, StringAlignment.Center, false);
+            DrawText(g, font, text, rc, StringAlignment.Center, StringAlignment.Center, false, screen);
         }
 
         static void PaintCell(Graphics g, Font font, SheetView s, int r, int c, Rectangle rc, bool screen)
@@ -111,10 +112,10 @@ namespace FarPoint.Win.Spread
                 h == CellHorizontalAlignment.Center ? StringAlignment.Center
                     : h == CellHorizontalAlignment.Right || (h == CellHorizontalAlignment.General && number) ? StringAlignment.Far : StringAlignment.Near,
                 v == CellVerticalAlignment.Top ? StringAlignment.Near : v == CellVerticalAlignment.Bottom ? StringAlignment.Far : StringAlignment.Center,
-                tt != null && (tt.WordWrap || tt.Multiline));
+                tt != null && (tt.WordWrap || tt.Multiline), screen);
         }
 
-        static void DrawText(Graphics g, Font font, string text, Rectangle rc, StringAlignment h, StringAlignment v, bool wrap)
+        static void DrawText(Graphics g, Font font, string text, Rectangle rc, StringAlignment h, StringAlignment v, bool wrap, bool screen)
         {
             if (text == "" || rc.Width <= 4 || rc.Height <= 2) return;
             using (StringFormat f = new StringFormat())
@@ -123,7 +124,17 @@ namespace FarPoint.Win.Spread
                 f.LineAlignment = v;
                 f.Trimming = StringTrimming.EllipsisCharacter;
                 if (!wrap) f.FormatFlags |= StringFormatFlags.NoWrap;
-                g.DrawString(text, font, Brushes.Black, new RectangleF(rc.X + 2, rc.Y + 1, rc.Width - 4, rc.Height - 2), f);
+                RectangleF r = new RectangleF(rc.X + 2, rc.Y + 1, rc.Width - 4, rc.Height - 2);
+                if (screen) { g.DrawString(text, font, Brushes.Black, r, f); return; }
+                // Mono's printer graphics puts DrawString text in the wrong place; text as a path lands right everywhere.
+                using (GraphicsPath path = new GraphicsPath())
+                {
+                    path.AddString(text, font.FontFamily, (int)font.Style, font.SizeInPoints * 96f / 72f, r, f);
+                    SmoothingMode mode = g.SmoothingMode;
+                    g.SmoothingMode = SmoothingMode.AntiAlias;
+                    g.FillPath(Brushes.Black, path);
+                    g.SmoothingMode = mode;
+                }
             }
         }
 
@@ -136,11 +147,10 @@ namespace FarPoint.Win.Spread
             PrintInfo pi = s.PrintInfo;
             PrintMargin m = pi.Margin ?? new PrintMargin();
             float zoom = pi.ZoomFactor > 0 ? pi.ZoomFactor : 1f;
+            // The printer's graphics counts in hundredths of an inch (Mono ignores PageUnit there), so scale to 1/96 inch.
             Graphics g = e.Graphics;
-            g.PageUnit = GraphicsUnit.Inch;
-            g.PageScale = 1f / 96f;
-            g.TranslateTransform((m.Left - e.PageSettings.HardMarginX) * 0.96f, (m.Top - e.PageSettings.HardMarginY) * 0.96f);
-            g.ScaleTransform(zoom, zoom);
+            g.TranslateTransform(m.Left - e.PageSettings.HardMarginX, m.Top - e.PageSettings.HardMarginY);
+            g.ScaleTransform(zoom * 100f / 96f, zoom * 100f / 96f);
             Rectangle page = e.PageBounds;
             Size size = new Size((int)((page.Width - m.Left) * 0.96f / zoom), (int)((page.Height - m.Top - m.Bottom) * 0.96f / zoom));
             bool colHeader = pi.ShowColumnHeader == PrintHeader.Show || (pi.ShowColumnHeader == PrintHeader.Inherit && s.ColumnHeader.Visible);
@@ -184,7 +194,20 @@ namespace FarPoint.Win.Spread
             if (pi.Preview)
             {
                 using (PrintPreviewDialog dlg = new PrintPreviewDialog { Document = doc, Width = 800, Height = 900 })
+                {
+                    // Under Mono the window's tool bar is a ToolBar whose Print button prints nothing; make it print.
+                    foreach (Control c in dlg.Controls)
+                    {
+                        ToolBar bar = c as ToolBar;
+                        if (bar != null) bar.ButtonClick += (o, e) =>
+                        {
+                            if (bar.Buttons.IndexOf(e.Button) != 0) return;
+                            doc.PrintController = new StandardPrintController(); // the preview left its own controller on it
+                            doc.Print();
+                        };
+                    }
                     dlg.ShowDialog(owner);
+                }
             }
             else if (!pi.ShowPrintDialog) doc.Print();
             else
