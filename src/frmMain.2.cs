@@ -389,7 +389,7 @@ namespace InstrumentMain
                 }
                 else if (spdUser_Sheet1.RowHeader.Rows[i].Label == "E")
                 { //수정
-                    CommonDA.clsMaster.sbUserUpdate(pUserid, pUserName, pUserpwd);
+                    rtnVal = CommonDA.clsMaster.sbUserUpdate(pUserid, pUserName, pUserpwd);
                 }
 
                 if (rtnVal == 99)

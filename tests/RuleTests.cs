@@ -43,13 +43,15 @@ namespace InstrumentMain.Tests
         public void A_taken_code_is_refused_with_a_message_on_every_master()
         {
             Db.Reset();
-            Db.Exec("INSERT INTO INSTRMNTCLS VALUES ('01', '현악기'); INSERT INTO ACTIVECLS VALUES ('01', '개별치료'); INSERT INTO ACTIVEPLACE VALUES ('01', '20261201', 'admin', '0900', '1000', '01', '합주')");
+            Db.Exec("INSERT INTO PPR_00 VALUES ('lee', '이영희', 'pw'); INSERT INTO INSTRMNTCLS VALUES ('01', '현악기'); INSERT INTO ACTIVECLS VALUES ('01', '개별치료'); INSERT INTO ACTIVEPLACE VALUES ('01', '20261201', 'admin', '0900', '1000', '01', '합주')");
             using (frmMain f = Ui.Login())
             {
+                f.spdUser_Sheet1.SetActiveCell(0, 0);
                 Ui.Click(f, "btnUserAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdUser, 1, "USERID", "admin");
                 Ui.Edit(f, f.spdUser, 1, "USERNM", "다른사람");
                 Ui.Edit(f, f.spdUser, 1, "USERPWD", "x");
+                Ui.Edit(f, f.spdUser, 2, "USERNM", "이민수");
                 Assert.Equal(new[] { "[ admin ] 중복된 아이디가 존재합니다. " }, Ui.Click(f, "btnUserSave", "btnUserSave_Click"));
 
                 Ui.Click(f, "btnAddPlace", "btnAdd_Click");
@@ -73,7 +75,7 @@ namespace InstrumentMain.Tests
                 Ui.Edit(f, f.spdPlaceRecord, 1, "ACTIVETEXT", "독주");
                 Assert.Equal(new[] { "[ 01,20261201,admin ] 중복되는 기록지가 있습니다. " }, Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
 
-                Assert.Equal(new[] { "관리자" }, Db.Rows("SELECT USERNM FROM PPR_00"));
+                Assert.Equal(new[] { "관리자", "이민수" }, Db.Rows("SELECT USERNM FROM PPR_00 ORDER BY 1"));
                 Assert.Equal(new[] { "음악치료실" }, Db.Rows("SELECT PLACENM FROM PLACE"));
                 Assert.Equal(new[] { "개별치료" }, Db.Rows("SELECT ACTIVECLSNM FROM ACTIVECLS"));
                 Assert.Equal(new[] { "현악기" }, Db.Rows("SELECT INSTRMNTCLSNM FROM INSTRMNTCLS"));
