@@ -163,8 +163,8 @@ namespace FarPoint.Win.Spread.CellType
             if (w <= 0) w = cell.Width - quietL - quietR;
             if (ht <= 0) ht = cell.Height;
             // Bars narrower than a scanner can read (the form asks 15.61mm for ~140 modules) are widened,
-            // up to 0.254 mm (10 mil) a module, as far as the cell allows.
-            float module = Math.Max(w / bars.Length, Math.Min(MinModule, (cell.Width - quietL - quietR) / bars.Length));
+            // up to 0.254 mm (10 mil) a module, as far as the cell allows with 5 modules of white each side.
+            float module = Math.Max(w / bars.Length, Math.Min(MinModule, (cell.Width - quietL - quietR) / (bars.Length + 10)));
             if (snap) module = Math.Max(1f, (float)Math.Floor(module));
             w = module * bars.Length;
             float total = quietL + w + quietR;
