@@ -241,12 +241,13 @@ namespace FarPoint.Win.Spread
             SheetView s = Sheet;
             int r, c;
             if (s == null || e.Button != MouseButtons.Left || !HitTest(e.Location, out r, out c)) return;
+            bool wasFocused = Focused;
             if (editor == null) Focus();
+            bool onCell = r >= 0 && c >= 0;
             if (r == -1 && c == -1) return;
             if (r == -1) r = s.ActiveRowIndex;
-            bool onCell = c != -1;
             if (c == -1) c = s.ActiveColumnIndex;
-            if (r == s.ActiveRowIndex && c == s.ActiveColumnIndex) { if (onCell && editor == null) BeginEdit(null); }
+            if (r == s.ActiveRowIndex && c == s.ActiveColumnIndex) { if (onCell && wasFocused && editor == null) BeginEdit(null); }
             else MoveTo(r, c);
         }
 

@@ -75,7 +75,7 @@ namespace FarPoint.Win.Spread
                 foreach (int ci in cols)
                 {
                     int w = s.ColWidth(ci);
-                    DrawHeader(g, font, new Rectangle(xx, at.Y, w, hh), s.ColumnHeaderText(ci), Color.Empty, screen && ci == s.ActiveColumnIndex, screen);
+                    DrawHeader(g, font, new Rectangle(xx, at.Y, w, hh), s.ColumnHeaderText(ci), Color.Empty, screen && ci == s.ActiveColumnIndex && s.RowCount > 0, screen);
                     xx += w;
                 }
                 if (rowHeader) DrawHeader(g, font, new Rectangle(at.X, at.Y, hw, hh), "", Color.Empty, false, screen);
