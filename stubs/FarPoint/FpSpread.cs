@@ -439,6 +439,9 @@ namespace FarPoint.Win.Spread
             if (ed == null) return;
             editor = null;
             SheetView s = Sheet;
+            // A date picker takes typed digits into its value only when it loses focus.
+            bool hadFocus = ed.ContainsFocus;
+            if (hadFocus) Focus();
             if (store && EditorText(ed) != editStart)
             {
                 Cell cell = s.Cells[editRow, editCol];
@@ -447,10 +450,8 @@ namespace FarPoint.Win.Spread
                 else if (ed is DateTimePicker) cell.Value = ((DateTimeCellType)type).ToText(((DateTimePicker)ed).Value);
                 else cell.Value = ed.Text == "" ? null : ed.Text;
             }
-            bool hadFocus = ed.ContainsFocus;
             Controls.Remove(ed);
             if (IsHandleCreated) BeginInvoke((MethodInvoker)ed.Dispose); else ed.Dispose();
-            if (hadFocus) Focus();
             EditModeOff?.Invoke(this, EventArgs.Empty);
             Invalidate();
         }
