@@ -4,6 +4,9 @@
 set -e
 cd "$(dirname "$0")"
 bash setup.sh
+# The tests work in a database of their own (tests/App.config), emptied by each test.
+su postgres -c "psql -tAc \"SELECT 1 FROM pg_database WHERE datname='instrument_test'\"" | grep -q 1 ||
+    su postgres -c "createdb -O instrument -E UTF8 -T template0 instrument_test"
 dotnet build tests/InstrumentMain.Tests.csproj
 
 n=90

@@ -208,7 +208,7 @@ namespace InstrumentMain.Tests
                 Ui.Get<TextBox>(f, "txtTopMargin").Text = "0";
 
                 List<string> said = Ui.Run(() => Ui.Call(f, "btnBarPrint_Click", Ui.Get<Button>(f, "btnBarPrint")),
-                    onWindow: w => ((PrintPreviewDialog)w).Document.Print());
+                    onWindow: Ui.ClickPrint);
                 Assert.Equal(new[] { "PrintPreviewDialog" }, said);
 
                 SheetView s = f.spdBarCodeList65_Sheet1;

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
@@ -11,7 +12,7 @@ using Xunit;
 
 namespace InstrumentMain.Tests
 {
-    /// <summary>The database on this machine: reset to its first-start state, and read back with psql.</summary>
+    /// <summary>The tests' database on this machine: reset to its first-start state, and read back with psql.</summary>
     static class Db
     {
         static readonly string Root = FindRoot();
@@ -42,7 +43,7 @@ namespace InstrumentMain.Tests
 
         static string Psql(string args)
         {
-            var info = new ProcessStartInfo("psql", "-h localhost -U instrument -d instrument -v ON_ERROR_STOP=1 " + args)
+            var info = new ProcessStartInfo("psql", "-h localhost -U instrument -d " + ConfigurationManager.AppSettings["CATEGORY"] + " -v ON_ERROR_STOP=1 " + args)
             {
                 WorkingDirectory = Root,
                 UseShellExecute = false,
@@ -115,6 +116,14 @@ namespace InstrumentMain.Tests
         public static List<string> Click(Form form, string button, string handler)
         {
             return Run(() => Call(form, handler, Get<Button>(form, button)));
+        }
+
+        /// <summary>Clicks the Print button of a print preview window.</summary>
+        public static void ClickPrint(Form preview)
+        {
+            ToolBar bar = preview.Controls.OfType<ToolBar>().First();
+            typeof(ToolBar).GetMethod("OnButtonClick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(bar, new object[] { new ToolBarButtonClickEventArgs(bar.Buttons[0]) });
         }
 
         /// <summary>Types text into a box of the window and presses Enter.</summary>
