@@ -5,4 +5,4 @@ set -e
 cd "$(dirname "$0")"
 bash setup.sh
 dotnet build src/InstrumentMain.csproj
-LANG=ko_KR.UTF-8 MONO_IOMAP=all exec mono src/bin/Debug/net48/InstrumentMain.exe
+LANG=ko_KR.UTF-8 exec mono src/bin/Debug/net48/InstrumentMain.exe

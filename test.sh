@@ -19,7 +19,7 @@ sleep 2
 packages=$(dotnet nuget locals global-packages --list | sed 's/^global-packages: //')
 runner=$(ls "$packages"/xunit.runner.console/*/tools/net48/xunit.console.exe | head -n 1)
 set +e
-DISPLAY=:$n LANG=ko_KR.UTF-8 MONO_IOMAP=all mono "$runner" tests/bin/Debug/net48/InstrumentMain.Tests.dll -parallel none -noshadow | tee /tmp/instrument-tests.log
+DISPLAY=:$n LANG=ko_KR.UTF-8 mono "$runner" tests/bin/Debug/net48/InstrumentMain.Tests.dll -parallel none -noshadow | tee /tmp/instrument-tests.log
 rc=${PIPESTATUS[0]}
 set -e
 # The summary line that any CI reads: "N passed, N failed".
