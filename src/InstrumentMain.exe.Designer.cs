@@ -297,6 +297,7 @@ namespace InstrumentMain
             this.panel3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel3.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(230)))), ((int)(((byte)(245)))));
+            // added first: under Mono an empty auto-size label hides the controls added before it
             this.panel3.Controls.Add(this.lblInMessage);
             this.panel3.Controls.Add(this.txtInUserNM);
             this.panel3.Controls.Add(this.txtInUser);

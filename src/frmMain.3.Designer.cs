@@ -173,6 +173,7 @@ namespace InstrumentMain
             this.panel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.panel1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(230)))), ((int)(((byte)(245)))));
+            // added first: under Mono an empty auto-size label hides the controls added before it
             this.panel1.Controls.Add(this.lblOutMessage);
             this.panel1.Controls.Add(this.txtOutUserNM);
             this.panel1.Controls.Add(this.txtOutUser);
