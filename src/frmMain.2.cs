@@ -166,6 +166,10 @@ namespace InstrumentMain
             {
                 return;
             }
+            else if (sheetView.Rows.Count == 0)
+            {
+                return;
+            }
 
             // Marking "D" only labels the row. Nothing is removed until the matching save button
             // runs.
@@ -261,6 +265,10 @@ namespace InstrumentMain
             else if (((FarPoint.Win.Spread.FpSpread)sender).Name == "spdActiveCls")
             {
                 sheetView = this.spdActiveCls_Sheet1; // 활동분류
+            }
+            else if (((FarPoint.Win.Spread.FpSpread)sender).Name == "spdPlaceRecord")
+            {
+                sheetView = this.spdPlaceRecord_Sheet1; // 장소기록
             }
 
             if (sheetView == null)
@@ -569,11 +577,15 @@ namespace InstrumentMain
                 {
                     this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ACTIVECLS"].Index].Value = "";
                 }
+                if (this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ACTIVETEXT"].Index].Value == null)
+                {
+                    this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["ACTIVETEXT"].Index].Value = "";
+                }
 
                 pPlacecd = this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["PLACECD"].Index].Value.ToString();
-                // The date cell's text loses its dashes before it is sent, so a "yyyy-MM-dd" value
-                // goes out as eight digits.
-                pDate = this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["DATE"].Index].Value.ToString().Replace("-", "");
+                // The date cell holds a date (a new row) or its "yyyy-MM-dd" text; either goes out
+                // as eight digits.
+                pDate = Convert.ToDateTime(this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["DATE"].Index].Value).ToString("yyyyMMdd");
                 pUser = this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["USER"].Index].Value.ToString();
                 // Times are sent as four digits with no colon. For example, 14:30 becomes "1430".
                 pStartTime = Convert.ToDateTime(this.spdPlaceRecord_Sheet1.Cells[i, this.spdPlaceRecord_Sheet1.Columns["STIME"].Index].Value).ToString("HH:mm").Replace(":", "");
@@ -700,7 +712,7 @@ namespace InstrumentMain
                 // spaces is replaced without asking.
                 if (this.spdPlaceRecord_Sheet1.Cells[this.spdPlaceRecord_Sheet1.ActiveRowIndex, this.spdPlaceRecord_Sheet1.Columns["ACTIVETEXT"].Index].Value.ToString().Trim() != "")
                 {
-                    Form nullForm = new Form();
+                    using (Form nullForm = new Form())
                     if (MessageBox.Show(nullForm, "활동 내용을 변경하시겠습니까?", "확인", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                     {
 

@@ -109,6 +109,8 @@ namespace InstrumentMain.Tests
                 Assert.Equal(new[] { "01|" + Today + "|admin|0930|1000|01|리듬 연주" }, Db.Rows("SELECT * FROM ACTIVEPLACE"));
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Ui.Val(s, 0, "DATE"));
                 Assert.Equal("09:30", Ui.Val(s, 0, "STIME"));
+                Ui.Edit(f, f.spdPlaceRecord, 0, "ACTIVETEXT", "리듬 연주");
+                Assert.Equal("1", s.RowHeader.Rows[0].Label);
 
                 Ui.Edit(f, f.spdPlaceRecord, 0, "ACTIVETEXT", "합주");
                 Assert.Equal("E", s.RowHeader.Rows[0].Label);
@@ -121,6 +123,15 @@ namespace InstrumentMain.Tests
                 Assert.Empty(Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
                 Assert.Empty(Db.Rows("SELECT * FROM ACTIVEPLACE"));
                 Assert.Equal(0, s.Rows.Count);
+
+                // one without notes is kept; a second of the same day and user is refused
+                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Edit(f, f.spdPlaceRecord, 0, "USER", "admin");
+                Assert.Empty(Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
+                Assert.Equal(new[] { Today + "|" }, Db.Rows("SELECT ACTIVEDT, ACTIVETEXT FROM ACTIVEPLACE"));
+                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Edit(f, f.spdPlaceRecord, 1, "USER", "admin");
+                Assert.Equal(new[] { "[ 01," + Today + ",admin ] 중복되는 기록지가 있습니다. " }, Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
             }
         }
 
