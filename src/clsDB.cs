@@ -53,6 +53,8 @@ namespace InstrumentMain
             }
             catch (Exception ex) //예외가 발생하면
             {
+                oleDbCn.Close();
+                MessageBox.Show(ex.Message);
                 return new DataTable();
             }
             finally
@@ -104,6 +106,8 @@ namespace InstrumentMain
             }
             catch (Exception ex) //예외가 발생하면
             {
+                oleDbCn.Close();
+                MessageBox.Show(ex.Message);
                 return new DataTable();
             }
             finally

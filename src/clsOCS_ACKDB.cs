@@ -81,6 +81,7 @@ namespace InstrumentMain
             }
             catch (Exception ex) //예외가 발생하면
             {
+                oleDbCn.Close();
                 liRtn = -1;
                 return liRtn;
             }

@@ -25,6 +25,10 @@ namespace InstrumentMain.Tests
             Ui.Get<TextBox>(login, "txtPwd").Text = "0000";
             Assert.Equal(new[] { "비밀번호가 일치하지 않습니다!! 다시입력하세요." }, Ui.Click(login, "btnLogin", "btnLogin_Click"));
             Assert.NotEqual(DialogResult.OK, login.DialogResult);
+            Db.Exec("ALTER TABLE PPR_00 RENAME TO PPR_01");
+            List<string> said = Ui.Click(login, "btnLogin", "btnLogin_Click");
+            Assert.Contains("ppr_00", said[0]);
+            Db.Exec("ALTER TABLE PPR_01 RENAME TO PPR_00");
 
             using (frmMain f = Ui.Login("admin", "1234"))
             {

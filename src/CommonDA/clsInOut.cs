@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Windows.Forms;
 
 namespace CommonDA
 {
@@ -52,6 +53,7 @@ namespace CommonDA
             }
             catch (Exception ex) //예외가 발생하면
             {
+                MessageBox.Show(ex.Message);
                 return new DataTable();
             }
             finally
@@ -61,7 +63,7 @@ namespace CommonDA
             }
         }
 
-        /// 상태를 바꾸고 이력(사용자, yyyyMMddHHmmss)을 남긴다. 바뀐 악기 수, 오류는 -1
+        /// 상태를 바꾸고 이력(사용자, yyyyMMddHHmmss)을 남긴다. 바뀐 악기 수, 오류는 그 내용을 보이고 -1
         private static int sbInOut(string rsBarcode, string rsUser, string rsStat)
         {
             int liRtn = -1;
@@ -93,6 +95,7 @@ namespace CommonDA
             }
             catch (Exception ex) //예외가 발생하면
             {
+                MessageBox.Show(ex.Message);
                 liRtn = -1;
             }
             finally

@@ -1,11 +1,12 @@
 using System;
 using System.Data;
 using System.Data.OleDb;
+using System.Windows.Forms;
 
 namespace CommonDA
 {
     /// 사용자, 장소, 활동유형, 악기분류, 악기, 활동기록지
-    /// 등록은 키가 이미 있으면 99, 수정은 맞는 행이 없으면 99, 오류는 -1, 그 밖에는 바뀐 행 수
+    /// 등록은 키가 이미 있으면 99, 수정은 맞는 행이 없으면 99, 오류는 그 내용을 보이고 -1, 그 밖에는 바뀐 행 수
     public class clsMaster
     {
         public static OleDbConnection oleDbCn;
@@ -58,6 +59,7 @@ namespace CommonDA
             }
             catch (Exception ex) //예외가 발생하면
             {
+                MessageBox.Show(ex.Message);
                 return new DataTable();
             }
             finally
@@ -90,6 +92,7 @@ namespace CommonDA
             }
             catch (Exception ex) //예외가 발생하면
             {
+                MessageBox.Show(ex.Message);
                 liRtn = -1;
             }
             finally
