@@ -297,7 +297,7 @@ namespace InstrumentMain
             System.Collections.Generic.KeyValuePair<string, string> kvpitem;
 
             string bcgoyn;
-            kvpitem = (System.Collections.Generic.KeyValuePair<string, string>)this.cmbInstrmntClscd.SelectedItem;
+            kvpitem = (System.Collections.Generic.KeyValuePair<string, string>)(this.cmbInstrmntClscd.SelectedItem ?? new System.Collections.Generic.KeyValuePair<string, string>());
 
             bcgoyn = kvpitem.Key;
 
@@ -471,6 +471,11 @@ namespace InstrumentMain
             this.lblbarcd.Visible = false;
             this.lblbarnm.Visible = false;
             this.btnInstrmntDtlSave.Visible = true;
+
+            if (this.spdInstrmntDtl_Sheet1.Rows.Count == 0)
+            {
+                return;
+            }
 
             this.spdInstrmntDtl_Sheet1.RowHeader.Rows[this.spdInstrmntDtl_Sheet1.ActiveRowIndex].Label = "D";
         }

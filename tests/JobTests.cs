@@ -200,6 +200,12 @@ namespace InstrumentMain.Tests
                 Assert.Equal(new[] { "01000000001" }, Db.Rows("SELECT INSTRMNTCD FROM INSTRMNT"));
 
                 Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
+                Ui.Get<TextBox>(f, "txtBarcd").Text = "01000000009";
+                Ui.Get<TextBox>(f, "txtBarnm").Text = "첼로";
+                Assert.Single(Ui.Click(f, "btnInstrmntDtlSave", "btnInstrmntDtlSave_Click"));
+                Assert.Equal(new[] { "01000000001" }, Db.Rows("SELECT INSTRMNTCD FROM INSTRMNT"));
+
+                Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
                 Ui.Click(f, "btnInit", "btnInit_Click");
                 Assert.False(Ui.Get<TextBox>(f, "txtBarcd").Visible);
                 Assert.False(Ui.Get<Button>(f, "btnInstrmntDtlSave").Visible);
