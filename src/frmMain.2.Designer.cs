@@ -152,14 +152,14 @@ namespace InstrumentMain
                 prninfo.Preview = chkPreview.Checked;
 
                 spdBarCodeListSheetView.PrintInfo = prninfo;
-                spdBarCodeListSheetView.PrintInfo.Preview = true;
+                spdBarCodeListSheetView.PrintInfo.Preview = chkPreview.Checked;
 
                 spdBarCodeList.PrintSheet(spdBarCodeListSheetView);
 
             }
-            catch
+            catch (System.Exception ex)
             {
-                ;
+                System.Windows.Forms.MessageBox.Show(ex.Message);
             }
         }
 
