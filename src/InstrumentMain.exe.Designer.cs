@@ -389,7 +389,7 @@ namespace InstrumentMain
             // 
             // btnApply
             // 
-            this.btnApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Right)));
+            this.btnApply.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
             this.btnApply.Location = new System.Drawing.Point(706, 532);
             this.btnApply.Name = "btnApply";
             this.btnApply.Size = new System.Drawing.Size(90, 23);
@@ -685,7 +685,7 @@ namespace InstrumentMain
             textCellType11.AllowEditorVerticalAlign = true;
             textCellType11.MaxLength = 4000;
             textCellType11.Multiline = true;
-            textCellType11.TextOrientation = FarPoint.Win.TextOrientation.TextTopDown;
+            textCellType11.TextOrientation = FarPoint.Win.TextOrientation.TextHorizontal;
             textCellType11.WordWrap = true;
             this.spdPlaceRecord_Sheet1.Columns.Get(5).CellType = textCellType11;
             this.spdPlaceRecord_Sheet1.Columns.Get(5).Label = "활동내역";

@@ -436,8 +436,7 @@ namespace InstrumentMain
             // 
             // spdPlaceRecord
             // 
-            this.spdPlaceRecord.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
+            this.spdPlaceRecord.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.spdPlaceRecord.HorizontalScrollBarArrowStyle = FarPoint.Win.Spread.HorizontalScrollBarArrowStyle.System;
             this.spdPlaceRecord.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
@@ -463,9 +462,8 @@ namespace InstrumentMain
             // 
             // spdPlaceList
             // 
-            this.spdPlaceList.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
-            | System.Windows.Forms.AnchorStyles.Left) 
-            | System.Windows.Forms.AnchorStyles.Right)));
+            this.spdPlaceList.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left)));
             this.spdPlaceList.HorizontalScrollBarArrowStyle = FarPoint.Win.Spread.HorizontalScrollBarArrowStyle.System;
             this.spdPlaceList.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlaceList.Location = new System.Drawing.Point(3, 6);
