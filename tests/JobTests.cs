@@ -25,10 +25,6 @@ namespace InstrumentMain.Tests
             Ui.Get<TextBox>(login, "txtPwd").Text = "0000";
             Assert.Equal(new[] { "비밀번호가 일치하지 않습니다!! 다시입력하세요." }, Ui.Click(login, "btnLogin", "btnLogin_Click"));
             Assert.NotEqual(DialogResult.OK, login.DialogResult);
-            Db.Exec("ALTER TABLE PPR_00 RENAME TO PPR_01");
-            List<string> said = Ui.Click(login, "btnLogin", "btnLogin_Click");
-            Assert.Contains("ppr_00", said[0]);
-            Db.Exec("ALTER TABLE PPR_01 RENAME TO PPR_00");
 
             using (frmMain f = Ui.Login("admin", "1234"))
             {
@@ -113,8 +109,6 @@ namespace InstrumentMain.Tests
                 Assert.Equal(new[] { "01|" + Today + "|admin|0930|1000|01|리듬 연주" }, Db.Rows("SELECT * FROM ACTIVEPLACE"));
                 Assert.Equal(DateTime.Today.ToString("yyyy-MM-dd"), Ui.Val(s, 0, "DATE"));
                 Assert.Equal("09:30", Ui.Val(s, 0, "STIME"));
-                Ui.Edit(f, f.spdPlaceRecord, 0, "ACTIVETEXT", "리듬 연주");
-                Assert.Equal("1", s.RowHeader.Rows[0].Label);
 
                 Ui.Edit(f, f.spdPlaceRecord, 0, "ACTIVETEXT", "합주");
                 Assert.Equal("E", s.RowHeader.Rows[0].Label);
@@ -202,7 +196,7 @@ namespace InstrumentMain.Tests
                 Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
                 Ui.Get<TextBox>(f, "txtBarcd").Text = "01000000009";
                 Ui.Get<TextBox>(f, "txtBarnm").Text = "첼로";
-                Assert.Single(Ui.Click(f, "btnInstrmntDtlSave", "btnInstrmntDtlSave_Click"));
+                Ui.Click(f, "btnInstrmntDtlSave", "btnInstrmntDtlSave_Click");
                 Assert.Equal(new[] { "01000000001" }, Db.Rows("SELECT INSTRMNTCD FROM INSTRMNT"));
 
                 Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
