@@ -213,5 +213,25 @@ namespace InstrumentMain.Tests
                 Assert.Equal("독주", Ui.Val(f.spdPlaceRecord_Sheet1, 0, "ACTIVETEXT"));
             }
         }
+
+        [Fact]
+        public void A_failed_write_back_to_the_order_system_leaves_no_connection_open()
+        {
+            Common.clsConst settings = new Common.Loadifno().GetConnStr();
+            string open = "SELECT count(*) FROM pg_stat_activity WHERE datname = current_database() AND pid <> pg_backend_pid()";
+            List<string> before = Db.Rows(open);
+            // clsOCS_FILL: a sample number without its hyphen; clsOCS_ACKDB: the order system's table is not here
+            foreach (string name in new[] { "clsOCS_FILL", "clsOCS_ACKDB" })
+            {
+                Type ocs = typeof(frmMain).Assembly.GetType("InstrumentMain." + name);
+                ocs.GetField("msServer").SetValue(null, settings.DATASOURCE);
+                ocs.GetField("msServerID").SetValue(null, settings.USERID);
+                ocs.GetField("msServerPwd").SetValue(null, settings.PASSWORD);
+                ocs.GetField("msCatalog").SetValue(null, settings.CATEGORY);
+                Assert.Equal(-1, ocs.GetMethod("mssqlUpdate").Invoke(null, new object[] { "20261215", "", "", "", "", "", "20261215", "A01" }));
+                System.Threading.Thread.Sleep(500); // a closed connection's server process ends a moment later
+                Assert.Equal(before, Db.Rows(open));
+            }
+        }
     }
 }
