@@ -15,7 +15,13 @@ fi
 
 # The database server: PostgreSQL on localhost stands in for the SQL Server (see stubs/OleDb).
 [ -n "$(pg_lsclusters -h)" ] || pg_createcluster 15 main
-pg_lsclusters -h | grep -q online || service postgresql start
+if ! pg_lsclusters -h | grep -q online; then
+    # A socket lock left by a server that is gone stops the start when its pid now names another process.
+    for l in /var/run/postgresql/.s.PGSQL.*.lock; do
+        if [ -e "$l" ] && [ "$(ps -o comm= -p "$(head -1 "$l")")" != postgres ]; then rm -f "$l"; fi
+    done
+    service postgresql start
+fi
 for i in $(seq 30); do su postgres -c "psql -tAc 'SELECT 1'" >/dev/null 2>&1 && break; sleep 1; done
 q() { su postgres -c "psql -tAc \"$1\""; }
 q "SELECT 1 FROM pg_roles WHERE rolname='instrument'" | grep -q 1 || q "CREATE ROLE instrument LOGIN PASSWORD 'instrument'"
