@@ -16,10 +16,9 @@ fi
 # The database server: PostgreSQL on localhost stands in for the SQL Server (see stubs/OleDb).
 [ -n "$(pg_lsclusters -h)" ] || pg_createcluster 15 main
 if ! pg_lsclusters -h | grep -q online; then
-    # A socket lock left by a server that is gone stops the start when its pid now names another process.
-    for l in /var/run/postgresql/.s.PGSQL.*.lock; do
-        if [ -e "$l" ] && [ "$(ps -o comm= -p "$(head -1 "$l")")" != postgres ]; then rm -f "$l"; fi
-    done
+    # The cluster is down, so a socket lock is left by a server that is gone. Its pid may still name a
+    # process (that server killed and not yet reaped, or another program), and then the start fails.
+    rm -f /var/run/postgresql/.s.PGSQL.*.lock
     service postgresql start
 fi
 for i in $(seq 30); do su postgres -c "psql -tAc 'SELECT 1'" >/dev/null 2>&1 && break; sleep 1; done
