@@ -67,9 +67,9 @@ namespace InstrumentMain
             FarPoint.Win.Spread.CellType.TextCellType textCellType18 = new FarPoint.Win.Spread.CellType.TextCellType();
 
             this.spdOut.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdOut.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdOut.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdOut.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdOut.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer1;
+            this.spdOut.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer1;
             this.spdOut.HorizontalScrollBar.TabIndex = 0;
             this.spdOut.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdOut.Location = new System.Drawing.Point(0, 38);
@@ -79,9 +79,9 @@ namespace InstrumentMain
             this.spdOut.Size = new System.Drawing.Size(796, 653);
             this.spdOut.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdOut.TabIndex = 7;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdOut.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdOut.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdOut.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdOut.VerticalScrollBar).Renderer = enhancedScrollBarRenderer2;
+            this.spdOut.VerticalScrollBar.Renderer = enhancedScrollBarRenderer2;
             this.spdOut.VerticalScrollBar.TabIndex = 25;
             this.spdOut.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             // 
@@ -190,9 +190,9 @@ namespace InstrumentMain
             this.spdIn.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdIn.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdIn.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdIn.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdIn.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdIn.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdIn.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer3;
+            this.spdIn.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer3;
             this.spdIn.HorizontalScrollBar.TabIndex = 0;
             this.spdIn.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdIn.Location = new System.Drawing.Point(0, 38);
@@ -202,9 +202,9 @@ namespace InstrumentMain
             this.spdIn.Size = new System.Drawing.Size(796, 653);
             this.spdIn.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdIn.TabIndex = 8;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdIn.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdIn.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdIn.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdIn.VerticalScrollBar).Renderer = enhancedScrollBarRenderer4;
+            this.spdIn.VerticalScrollBar.Renderer = enhancedScrollBarRenderer4;
             this.spdIn.VerticalScrollBar.TabIndex = 25;
             this.spdIn.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             // 
@@ -417,9 +417,9 @@ namespace InstrumentMain
             this.spdPlaceList.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdPlaceList.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdPlaceList.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceList.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlaceList.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlaceList.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceList.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer5;
+            this.spdPlaceList.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer5;
             this.spdPlaceList.HorizontalScrollBar.TabIndex = 0;
             this.spdPlaceList.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlaceList.Location = new System.Drawing.Point(0, 38);
@@ -429,9 +429,9 @@ namespace InstrumentMain
             this.spdPlaceList.Size = new System.Drawing.Size(169, 653);
             this.spdPlaceList.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdPlaceList.TabIndex = 1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceList.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlaceList.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlaceList.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceList.VerticalScrollBar).Renderer = enhancedScrollBarRenderer6;
+            this.spdPlaceList.VerticalScrollBar.Renderer = enhancedScrollBarRenderer6;
             this.spdPlaceList.VerticalScrollBar.TabIndex = 25;
             this.spdPlaceList.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlaceList.LeaveCell += new FarPoint.Win.Spread.LeaveCellEventHandler(this.spdPlaceList_LeaveCell);
@@ -580,9 +580,9 @@ namespace InstrumentMain
             this.spdPlaceRecord.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdPlaceRecord.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdPlaceRecord.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceRecord.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlaceRecord.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlaceRecord.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceRecord.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer7;
+            this.spdPlaceRecord.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer7;
             this.spdPlaceRecord.HorizontalScrollBar.TabIndex = 0;
             this.spdPlaceRecord.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlaceRecord.Location = new System.Drawing.Point(170, 38);
@@ -592,9 +592,9 @@ namespace InstrumentMain
             this.spdPlaceRecord.Size = new System.Drawing.Size(624, 495);
             this.spdPlaceRecord.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdPlaceRecord.TabIndex = 2;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceRecord.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlaceRecord.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlaceRecord.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlaceRecord.VerticalScrollBar).Renderer = enhancedScrollBarRenderer8;
+            this.spdPlaceRecord.VerticalScrollBar.Renderer = enhancedScrollBarRenderer8;
             this.spdPlaceRecord.VerticalScrollBar.TabIndex = 63;
             this.spdPlaceRecord.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlaceRecord.EditModeOn += new System.EventHandler(this.spd_EditModeOn);
@@ -740,9 +740,9 @@ namespace InstrumentMain
             this.spdInstrmnt.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdInstrmnt.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdInstrmnt.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmnt.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdInstrmnt.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdInstrmnt.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmnt.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer9;
+            this.spdInstrmnt.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer9;
             this.spdInstrmnt.HorizontalScrollBar.TabIndex = 0;
             this.spdInstrmnt.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdInstrmnt.Location = new System.Drawing.Point(0, 38);
@@ -752,9 +752,9 @@ namespace InstrumentMain
             this.spdInstrmnt.Size = new System.Drawing.Size(796, 651);
             this.spdInstrmnt.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdInstrmnt.TabIndex = 8;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmnt.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdInstrmnt.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdInstrmnt.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmnt.VerticalScrollBar).Renderer = enhancedScrollBarRenderer10;
+            this.spdInstrmnt.VerticalScrollBar.Renderer = enhancedScrollBarRenderer10;
             this.spdInstrmnt.VerticalScrollBar.TabIndex = 23;
             this.spdInstrmnt.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdInstrmnt.EditModeOn += new System.EventHandler(this.spd_EditModeOn);
@@ -921,9 +921,9 @@ namespace InstrumentMain
             this.spdInstrmntDtl.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdInstrmntDtl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdInstrmntDtl.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmntDtl.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdInstrmntDtl.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdInstrmntDtl.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmntDtl.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer11;
+            this.spdInstrmntDtl.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer11;
             this.spdInstrmntDtl.HorizontalScrollBar.TabIndex = 0;
             this.spdInstrmntDtl.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdInstrmntDtl.Location = new System.Drawing.Point(0, 38);
@@ -933,9 +933,9 @@ namespace InstrumentMain
             this.spdInstrmntDtl.Size = new System.Drawing.Size(796, 651);
             this.spdInstrmntDtl.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdInstrmntDtl.TabIndex = 6;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmntDtl.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdInstrmntDtl.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdInstrmntDtl.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdInstrmntDtl.VerticalScrollBar).Renderer = enhancedScrollBarRenderer12;
+            this.spdInstrmntDtl.VerticalScrollBar.Renderer = enhancedScrollBarRenderer12;
             this.spdInstrmntDtl.VerticalScrollBar.TabIndex = 29;
             this.spdInstrmntDtl.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             // 
@@ -1192,9 +1192,9 @@ namespace InstrumentMain
             this.spdBarCodeList96.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdBarCodeList96.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdBarCodeList96.FocusRenderer = enhancedFocusIndicatorRenderer2;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList96.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdBarCodeList96.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdBarCodeList96.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList96.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer13;
+            this.spdBarCodeList96.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer13;
             this.spdBarCodeList96.HorizontalScrollBar.TabIndex = 50;
             this.spdBarCodeList96.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdBarCodeList96.Location = new System.Drawing.Point(0, 38);
@@ -1204,9 +1204,9 @@ namespace InstrumentMain
             this.spdBarCodeList96.Size = new System.Drawing.Size(796, 655);
             this.spdBarCodeList96.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdBarCodeList96.TabIndex = 5;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList96.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdBarCodeList96.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdBarCodeList96.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList96.VerticalScrollBar).Renderer = enhancedScrollBarRenderer14;
+            this.spdBarCodeList96.VerticalScrollBar.Renderer = enhancedScrollBarRenderer14;
             this.spdBarCodeList96.VerticalScrollBar.TabIndex = 51;
             this.spdBarCodeList96.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             // 
@@ -1705,9 +1705,9 @@ namespace InstrumentMain
             this.spdUser.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdUser.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdUser.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdUser.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdUser.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdUser.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdUser.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer15;
+            this.spdUser.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer15;
             this.spdUser.HorizontalScrollBar.TabIndex = 0;
             this.spdUser.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdUser.Location = new System.Drawing.Point(0, 38);
@@ -1717,9 +1717,9 @@ namespace InstrumentMain
             this.spdUser.Size = new System.Drawing.Size(796, 652);
             this.spdUser.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdUser.TabIndex = 2;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdUser.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdUser.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdUser.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdUser.VerticalScrollBar).Renderer = enhancedScrollBarRenderer16;
+            this.spdUser.VerticalScrollBar.Renderer = enhancedScrollBarRenderer16;
             this.spdUser.VerticalScrollBar.TabIndex = 17;
             this.spdUser.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdUser.EditModeOn += new System.EventHandler(this.spd_EditModeOn);
@@ -1816,9 +1816,9 @@ namespace InstrumentMain
             this.spdPlace.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdPlace.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdPlace.FocusRenderer = enhancedFocusIndicatorRenderer1;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlace.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlace.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlace.HorizontalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlace.HorizontalScrollBar).Renderer = enhancedScrollBarRenderer17;
+            this.spdPlace.HorizontalScrollBar.Renderer = enhancedScrollBarRenderer17;
             this.spdPlace.HorizontalScrollBar.TabIndex = 0;
             this.spdPlace.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlace.Location = new System.Drawing.Point(0, 38);
@@ -1828,9 +1828,9 @@ namespace InstrumentMain
             this.spdPlace.Size = new System.Drawing.Size(796, 651);
             this.spdPlace.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
             this.spdPlace.TabIndex = 9;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlace.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdPlace.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
             this.spdPlace.VerticalScrollBar.Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdPlace.VerticalScrollBar).Renderer = enhancedScrollBarRenderer18;
+            this.spdPlace.VerticalScrollBar.Renderer = enhancedScrollBarRenderer18;
             this.spdPlace.VerticalScrollBar.TabIndex = 27;
             this.spdPlace.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdPlace.EditModeOn += new System.EventHandler(this.spd_EditModeOn);

@@ -1,9 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-
 namespace InstrumentMain
 {
     public partial class frmMain
@@ -35,22 +29,22 @@ namespace InstrumentMain
             FarPoint.Win.Spread.CellType.BarCodeCellType barCodeCellType14 = new FarPoint.Win.Spread.CellType.BarCodeCellType();
             FarPoint.Win.Spread.CellType.BarCodeCellType barCodeCellType15 = new FarPoint.Win.Spread.CellType.BarCodeCellType();
             FarPoint.Win.Spread.CellType.BarCodeCellType barCodeCellType16 = new FarPoint.Win.Spread.CellType.BarCodeCellType();
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdActiveCls.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
-            ((Control)this.spdActiveCls.HorizontalScrollBar).Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdActiveCls.HorizontalScrollBar).Renderer = scrBarActiveClsHRender;
-            ((Control)this.spdActiveCls.HorizontalScrollBar).TabIndex = 0;
+            this.spdActiveCls.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdActiveCls.HorizontalScrollBar.Name = "";
+            this.spdActiveCls.HorizontalScrollBar.Renderer = scrBarActiveClsHRender;
+            this.spdActiveCls.HorizontalScrollBar.TabIndex = 0;
             this.spdActiveCls.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
-            ((Control)this.spdActiveCls).Location = new System.Drawing.Point(0, 38);
+            this.spdActiveCls.Location = new System.Drawing.Point(0, 38);
             this.spdActiveCls.Name = "spdActiveCls";
             this.spdActiveCls.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
             this.spdActiveCls_Sheet1});
-            ((Control)this.spdActiveCls).Size = new System.Drawing.Size(796, 653);
+            this.spdActiveCls.Size = new System.Drawing.Size(796, 653);
             this.spdActiveCls.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
-            ((Control)this.spdActiveCls).TabIndex = 14;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdActiveCls.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
-            ((Control)this.spdActiveCls.VerticalScrollBar).Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdActiveCls.VerticalScrollBar).Renderer = scrBarActiveClsVRender;
-            ((Control)this.spdActiveCls.VerticalScrollBar).TabIndex = 25;
+            this.spdActiveCls.TabIndex = 14;
+            this.spdActiveCls.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdActiveCls.VerticalScrollBar.Name = "";
+            this.spdActiveCls.VerticalScrollBar.Renderer = scrBarActiveClsVRender;
+            this.spdActiveCls.VerticalScrollBar.TabIndex = 25;
             this.spdActiveCls.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             this.spdActiveCls.EditModeOn += new System.EventHandler(this.spd_EditModeOn);
             this.spdActiveCls.EditModeOff += new System.EventHandler(this.spd_EditModeOff);
@@ -217,22 +211,22 @@ namespace InstrumentMain
             this.spdBarCodeList65.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(211)))), ((int)(((byte)(218)))), ((int)(((byte)(237)))));
             this.spdBarCodeList65.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.spdBarCodeList65.FocusRenderer = enhancedFocusIndicatorRenderer27;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList65.HorizontalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
-            ((Control)this.spdBarCodeList65.HorizontalScrollBar).Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList65.HorizontalScrollBar).Renderer = scrBarBarCodeList65HRender;
-            ((Control)this.spdBarCodeList65.HorizontalScrollBar).TabIndex = 60;
+            this.spdBarCodeList65.HorizontalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdBarCodeList65.HorizontalScrollBar.Name = "";
+            this.spdBarCodeList65.HorizontalScrollBar.Renderer = scrBarBarCodeList65HRender;
+            this.spdBarCodeList65.HorizontalScrollBar.TabIndex = 60;
             this.spdBarCodeList65.HorizontalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
-            ((Control)this.spdBarCodeList65).Location = new System.Drawing.Point(0, 38);
+            this.spdBarCodeList65.Location = new System.Drawing.Point(0, 38);
             this.spdBarCodeList65.Name = "spdBarCodeList65";
             this.spdBarCodeList65.Sheets.AddRange(new FarPoint.Win.Spread.SheetView[] {
             this.spdBarCodeList65_Sheet1});
-            ((Control)this.spdBarCodeList65).Size = new System.Drawing.Size(796, 655);
+            this.spdBarCodeList65.Size = new System.Drawing.Size(796, 655);
             this.spdBarCodeList65.Skin = FarPoint.Win.Spread.DefaultSpreadSkins.Office2007;
-            ((Control)this.spdBarCodeList65).TabIndex = 7;
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList65.VerticalScrollBar).Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
-            ((Control)this.spdBarCodeList65.VerticalScrollBar).Name = "";
-            ((FarPoint.Win.Spread.FpScrollBar)this.spdBarCodeList65.VerticalScrollBar).Renderer = scrBarBarCodeList65VRender;
-            ((Control)this.spdBarCodeList65.VerticalScrollBar).TabIndex = 61;
+            this.spdBarCodeList65.TabIndex = 7;
+            this.spdBarCodeList65.VerticalScrollBar.Buttons = new FarPoint.Win.Spread.FpScrollBarButtonCollection("BackwardLineButton,ThumbTrack,ForwardLineButton");
+            this.spdBarCodeList65.VerticalScrollBar.Name = "";
+            this.spdBarCodeList65.VerticalScrollBar.Renderer = scrBarBarCodeList65VRender;
+            this.spdBarCodeList65.VerticalScrollBar.TabIndex = 61;
             this.spdBarCodeList65.VerticalScrollBarPolicy = FarPoint.Win.Spread.ScrollBarPolicy.AsNeeded;
             // 
             // spdBarCodeList65_Sheet1
