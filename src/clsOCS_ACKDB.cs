@@ -20,7 +20,6 @@ namespace InstrumentMain
             
             int liRtn = -1;
             System.Data.OleDb.OleDbTransaction tran;
-            System.Data.OleDb.OleDbParameter parameter = null;
             try
             {
 
@@ -79,7 +78,7 @@ namespace InstrumentMain
                 oleDbCn.Close();
                 return liRtn;
             }
-            catch (Exception ex) //예외가 발생하면
+            catch (Exception) //예외가 발생하면
             {
                 oleDbCn.Close();
                 liRtn = -1;

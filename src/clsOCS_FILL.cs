@@ -50,10 +50,10 @@ namespace InstrumentMain
 
                 clsOCS_FILL.oleDbCmd.Parameters.Clear();
                 parameter = new OleDbParameter("@receiptdate", System.Data.OleDb.OleDbType.VarChar); //검체번호 8자리
-                parameter.Value = rsKSEQ.Split(System.Convert.ToChar("-"))[0];
+                parameter.Value = rsKSEQ.Split('-')[0];
                 clsOCS_FILL.oleDbCmd.Parameters.Add(parameter);
                 parameter = new System.Data.OleDb.OleDbParameter("@receiptnum", System.Data.OleDb.OleDbType.VarChar, 30); //검체번호 하이픈 뒷부분
-                parameter.Value = rsKSEQ.Split(System.Convert.ToChar("-"))[1];
+                parameter.Value = rsKSEQ.Split('-')[1];
                 clsOCS_FILL.oleDbCmd.Parameters.Add(parameter);
                 parameter = new System.Data.OleDb.OleDbParameter("@labcode", System.Data.OleDb.OleDbType.VarChar, 30); //검사항목코드
                 parameter.Value = rsHGCD;
@@ -138,7 +138,7 @@ namespace InstrumentMain
                 oleDbCn.Close();
                 return liRtn;
             }
-            catch (Exception ex) //예외가 발생하면
+            catch (Exception) //예외가 발생하면
             {
                 oleDbCn.Close();
                 liRtn = -1;

@@ -14,14 +14,13 @@ namespace InstrumentMain
             // pending N/E/D labels.
             this.spdInstrmnt_Sheet1.Rows.Count = 0;
 
-            Common.Loadifno loadifno = new Common.Loadifno();
-            Common.clsConst clsConst = loadifno.GetConnStr();
+            Common.clsConst myConst = new Common.Loadifno().GetConnStr();
             // The data-access layer reads its connection settings from these static fields. They
             // are set before every query.
-            CommonDA.clsMaster.msServer = clsConst.DATASOURCE;
-            CommonDA.clsMaster.msServerID = clsConst.USERID;
-            CommonDA.clsMaster.msServerPwd = clsConst.PASSWORD;
-            CommonDA.clsMaster.msCatalog = clsConst.CATEGORY;
+            CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+            CommonDA.clsMaster.msServerID = myConst.USERID;
+            CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+            CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
             DataTable dtData = CommonDA.clsMaster.sbgetInstrmntClscds();
 
@@ -637,12 +636,11 @@ namespace InstrumentMain
         {
             if (e.KeyCode == Keys.Enter)
             { 
-                Common.Loadifno loadifno = new Common.Loadifno();
-                Common.clsConst clsConst = loadifno.GetConnStr();
-                CommonDA.clsMaster.msServer = clsConst.DATASOURCE;
-                CommonDA.clsMaster.msServerID = clsConst.USERID;
-                CommonDA.clsMaster.msServerPwd = clsConst.PASSWORD;
-                CommonDA.clsMaster.msCatalog = clsConst.CATEGORY;
+                Common.clsConst myConst = new Common.Loadifno().GetConnStr();
+                CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+                CommonDA.clsMaster.msServerID = myConst.USERID;
+                CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+                CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
                 // The ID is trimmed before the lookup. The name from the first matching row is
                 // shown, and focus moves on to the next field.
@@ -668,12 +666,11 @@ namespace InstrumentMain
         {
             if (e.KeyCode == Keys.Enter)
             { 
-                Common.Loadifno loadifno = new Common.Loadifno();
-                Common.clsConst clsConst = loadifno.GetConnStr();
-                CommonDA.clsMaster.msServer = clsConst.DATASOURCE;
-                CommonDA.clsMaster.msServerID = clsConst.USERID;
-                CommonDA.clsMaster.msServerPwd = clsConst.PASSWORD;
-                CommonDA.clsMaster.msCatalog = clsConst.CATEGORY;
+                Common.clsConst myConst = new Common.Loadifno().GetConnStr();
+                CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+                CommonDA.clsMaster.msServerID = myConst.USERID;
+                CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+                CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
                 // This works like txtOutUser_KeyDown, but fills the second ID and name pair.
                 DataTable dtUser = clsMaster.sbUserInfo(this.txtInUser.Text.Trim());

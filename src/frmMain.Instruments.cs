@@ -40,7 +40,7 @@ namespace InstrumentMain
 
                 try
                 {
-                    int temp = System.Convert.ToInt32(txtLeftMargin.Text);
+                    System.Convert.ToInt32(txtLeftMargin.Text);
                 }
                 catch
                 {
@@ -52,7 +52,7 @@ namespace InstrumentMain
 
                 try
                 {
-                    int temp = System.Convert.ToInt32(txtTopMargin.Text);
+                    System.Convert.ToInt32(txtTopMargin.Text);
                 }
                 catch
                 {
@@ -269,7 +269,7 @@ namespace InstrumentMain
             {
                 if (txttemp.Text.Trim() != "")
                 {
-                    txttemp.Text = txttemp.Text.PadLeft(txttemp.MaxLength, System.Convert.ToChar("0"));
+                    txttemp.Text = txttemp.Text.PadLeft(txttemp.MaxLength, '0');
                 }
             }
         }
@@ -301,17 +301,12 @@ namespace InstrumentMain
 
             bcgoyn = kvpitem.Key;
 
-            int bcresult;
-
-
             if (this.instrmntAdd == "Y")
             {
-                bcresult = CommonDA.clsMaster.sbInstrmntInsert(this.txtBarcd.Text.Trim(), this.txtBarnm.Text.Trim(), bcgoyn);
+                CommonDA.clsMaster.sbInstrmntInsert(this.txtBarcd.Text.Trim(), this.txtBarnm.Text.Trim(), bcgoyn);
             }
             else if (this.instrmntAdd == "D")
             {
-                bcresult = -1;
-
                 string msInsrmntcd;
                 string msIntrmntclscd;
 
@@ -328,7 +323,7 @@ namespace InstrumentMain
                     msInsrmntcd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value.ToString();
                     msIntrmntclscd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value.ToString();
 
-                    bcresult = CommonDA.clsMaster.sbInstrmntDelete(msInsrmntcd, msIntrmntclscd);
+                    CommonDA.clsMaster.sbInstrmntDelete(msInsrmntcd, msIntrmntclscd);
                 }
 
 
@@ -415,7 +410,7 @@ namespace InstrumentMain
 
                 string val = kvpitem.Key;
 
-                System.Data.DataTable dtIntrnmtcd = new System.Data.DataTable();
+                System.Data.DataTable dtIntrnmtcd;
 
                 if (val == "-")
                 {

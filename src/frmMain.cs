@@ -177,7 +177,7 @@ namespace InstrumentMain
                     }
                     else
                     {
-                        int result = CommonDA.clsInOut.sbOutProcess(txtOut.Text.Trim(), msUser);
+                        CommonDA.clsInOut.sbOutProcess(txtOut.Text.Trim(), msUser);
                         
                         lblOutMessage.Text = "불출 성공";
                     }
@@ -395,7 +395,7 @@ namespace InstrumentMain
                     }
                     else
                     {
-                        int result = CommonDA.clsInOut.sbInProcess(txtIn.Text.Trim(), msUser);
+                        CommonDA.clsInOut.sbInProcess(txtIn.Text.Trim(), msUser);
 
                         lblInMessage.Text = "입고 성공";
                     }

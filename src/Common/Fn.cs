@@ -28,7 +28,7 @@ namespace Common
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             return "127.0.0.1";
