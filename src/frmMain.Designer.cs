@@ -39,7 +39,7 @@ namespace InstrumentMain
             this.panel8 = new System.Windows.Forms.Panel();
             this.btnPlaceRecordSave = new System.Windows.Forms.Button();
             this.btnPlaceRecordDel = new System.Windows.Forms.Button();
-            this.btmPlaceRecordAdd = new System.Windows.Forms.Button();
+            this.btnPlaceRecordAdd = new System.Windows.Forms.Button();
             this.pictureBox7 = new System.Windows.Forms.PictureBox();
             this.label3 = new System.Windows.Forms.Label();
             this.spdPlaceRecord = new FarPoint.Win.Spread.FpSpread();
@@ -65,8 +65,8 @@ namespace InstrumentMain
             this.txtBarcd = new System.Windows.Forms.TextBox();
             this.lblbarnm = new System.Windows.Forms.Label();
             this.txtBarnm = new System.Windows.Forms.TextBox();
-            this.btnIntrmntDel = new System.Windows.Forms.Button();
-            this.btnIntrmntAdd = new System.Windows.Forms.Button();
+            this.btnInstrmntDtlDel = new System.Windows.Forms.Button();
+            this.btnInstrmntDtlAdd = new System.Windows.Forms.Button();
             this.pictureBox4 = new System.Windows.Forms.PictureBox();
             this.label7 = new System.Windows.Forms.Label();
             this.tp6 = new System.Windows.Forms.TabPage();

@@ -104,23 +104,23 @@ namespace InstrumentMain
                 // This assumes a place is selected and has a code.
                 sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["PLACECD"].Index].Value = this.spdPlaceList_Sheet1.Cells[this.spdPlaceList_Sheet1.ActiveRowIndex, this.spdPlaceList_Sheet1.Columns["PLACECD"].Index].Value.ToString();
                 // 발생일자
-                FarPoint.Win.Spread.CellType.DateTimeCellType type = new FarPoint.Win.Spread.CellType.DateTimeCellType();
-                type.AllowEditorVerticalAlign = true;
-                type.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
-                type.DropDownButton = true;
-                type.UserDefinedFormat = "yyyy-MM-dd";
+                FarPoint.Win.Spread.CellType.DateTimeCellType cellDate = new FarPoint.Win.Spread.CellType.DateTimeCellType();
+                cellDate.AllowEditorVerticalAlign = true;
+                cellDate.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
+                cellDate.DropDownButton = true;
+                cellDate.UserDefinedFormat = "yyyy-MM-dd";
                 // The date cell gets its own picker formatted as yyyy-MM-dd. The save handler
                 // relies on that format when it strips the dashes.
-                sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["DATE"].Index].CellType = type;
+                sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["DATE"].Index].CellType = cellDate;
                 // Date and end time default to the current moment; the start time is left empty.
                 sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["DATE"].Index].Value = DateTime.Now;
 
                 // 종료 시간
-                FarPoint.Win.Spread.CellType.DateTimeCellType type3 = new FarPoint.Win.Spread.CellType.DateTimeCellType();
-                type3.AllowEditorVerticalAlign = true;
-                type3.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
-                type3.UserDefinedFormat = "HH:mm";
-                sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["ETIME"].Index].CellType = type3;
+                FarPoint.Win.Spread.CellType.DateTimeCellType cellTime = new FarPoint.Win.Spread.CellType.DateTimeCellType();
+                cellTime.AllowEditorVerticalAlign = true;
+                cellTime.DateTimeFormat = FarPoint.Win.Spread.CellType.DateTimeFormat.UserDefined;
+                cellTime.UserDefinedFormat = "HH:mm";
+                sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["ETIME"].Index].CellType = cellTime;
                 sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["ETIME"].Index].Value = DateTime.Now;
 
                 // Date and user are unlocked on new rows only, since together with the place they

@@ -22,12 +22,12 @@ namespace InstrumentMain
                 barcdstrt = instrmntcd + txtBarS.Text.Trim();
                 barcdend = instrmntcd + txtBarE.Text.Trim();
 
-                Common.clsConst st = new Common.Loadifno().GetConnStr();
+                Common.clsConst myConst = new Common.Loadifno().GetConnStr();
 
-                CommonDA.clsMaster.msServer = st.DATASOURCE;
-                CommonDA.clsMaster.msServerID = st.USERID;
-                CommonDA.clsMaster.msServerPwd = st.PASSWORD;
-                CommonDA.clsMaster.msCatalog = st.CATEGORY;
+                CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+                CommonDA.clsMaster.msServerID = myConst.USERID;
+                CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+                CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
                 System.Data.DataTable dtBarCodeInfo = CommonDA.clsMaster.sbGetInstrmntBarCodeInfo(barcdstrt, barcdend);
 
@@ -262,14 +262,14 @@ namespace InstrumentMain
 
         private void txtBar_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
-            System.Windows.Forms.TextBox txttemp = (System.Windows.Forms.TextBox)sender;
+            System.Windows.Forms.TextBox textBox = (System.Windows.Forms.TextBox)sender;
 
 
             if (e.KeyCode == System.Windows.Forms.Keys.Return)
             {
-                if (txttemp.Text.Trim() != "")
+                if (textBox.Text.Trim() != "")
                 {
-                    txttemp.Text = txttemp.Text.PadLeft(txttemp.MaxLength, '0');
+                    textBox.Text = textBox.Text.PadLeft(textBox.MaxLength, '0');
                 }
             }
         }
@@ -296,22 +296,22 @@ namespace InstrumentMain
             //종류
             System.Collections.Generic.KeyValuePair<string, string> kvpitem;
 
-            string bcgoyn;
+            string selectedClscd;
             kvpitem = (System.Collections.Generic.KeyValuePair<string, string>)(this.cmbInstrmntClscd.SelectedItem ?? new System.Collections.Generic.KeyValuePair<string, string>());
 
-            bcgoyn = kvpitem.Key;
+            selectedClscd = kvpitem.Key;
 
             if (this.instrmntAdd == "Y")
             {
-                CommonDA.clsMaster.sbInstrmntInsert(this.txtBarcd.Text.Trim(), this.txtBarnm.Text.Trim(), bcgoyn);
+                CommonDA.clsMaster.sbInstrmntInsert(this.txtBarcd.Text.Trim(), this.txtBarnm.Text.Trim(), selectedClscd);
             }
             else if (this.instrmntAdd == "D")
             {
-                string msInsrmntcd;
-                string msIntrmntclscd;
+                string instrmntcd;
+                string instrmntclscd;
 
-                msInsrmntcd = "";
-                msIntrmntclscd = "";
+                instrmntcd = "";
+                instrmntclscd = "";
 
                 for (int row = 0; row < spdInstrmntDtl_Sheet1.Rows.Count; row++)
                 {
@@ -320,10 +320,10 @@ namespace InstrumentMain
                         continue;
                     }
 
-                    msInsrmntcd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value.ToString();
-                    msIntrmntclscd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value.ToString();
+                    instrmntcd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value.ToString();
+                    instrmntclscd = spdInstrmntDtl_Sheet1.Cells[row, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value.ToString();
 
-                    CommonDA.clsMaster.sbInstrmntDelete(msInsrmntcd, msIntrmntclscd);
+                    CommonDA.clsMaster.sbInstrmntDelete(instrmntcd, instrmntclscd);
                 }
 
 
@@ -348,95 +348,95 @@ namespace InstrumentMain
         {
             this.spdInstrmntDtl_Sheet1.Rows.Count = 0;
 
-            Common.clsConst st = new Common.Loadifno().GetConnStr();
+            Common.clsConst myConst = new Common.Loadifno().GetConnStr();
 
-            CommonDA.clsMaster.msServer = st.DATASOURCE;
-            CommonDA.clsMaster.msServerID = st.USERID;
-            CommonDA.clsMaster.msServerPwd = st.PASSWORD;
-            CommonDA.clsMaster.msCatalog = st.CATEGORY;
+            CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+            CommonDA.clsMaster.msServerID = myConst.USERID;
+            CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+            CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
-            System.Data.DataTable dtIntrnmtcd = CommonDA.clsMaster.sbgetInstrmntcds();
+            System.Data.DataTable dtInstrmnt = CommonDA.clsMaster.sbgetInstrmntcds();
 
-            for (int i = 0; i < dtIntrnmtcd.Rows.Count; i++)
+            for (int i = 0; i < dtInstrmnt.Rows.Count; i++)
             {
                 this.spdInstrmntDtl_Sheet1.Rows.Count += 1;
 
                 this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Locked = true;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTCD"].ToString().Trim();
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtIntrnmtcd.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCD"].ToString().Trim();
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
             }
         }
 
         private void cmbInstrmntClscd_SelectionChangeCommitted(object sender, System.EventArgs e)
         {
-            Common.clsConst st;
+            Common.clsConst myConst;
             System.Collections.Generic.KeyValuePair<string, string> kvpitem;
 
             if (this.instrmntAdd == "Y")
             {
-                st = new Common.Loadifno().GetConnStr();
+                myConst = new Common.Loadifno().GetConnStr();
 
-                CommonDA.clsMaster.msServer = st.DATASOURCE;
-                CommonDA.clsMaster.msServerID = st.USERID;
-                CommonDA.clsMaster.msServerPwd = st.PASSWORD;
-                CommonDA.clsMaster.msCatalog = st.CATEGORY;
+                CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+                CommonDA.clsMaster.msServerID = myConst.USERID;
+                CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+                CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
                 kvpitem = (System.Collections.Generic.KeyValuePair<string, string>)this.cmbInstrmntClscd.SelectedItem;
 
-                string val = kvpitem.Key;
+                string selectedClscd = kvpitem.Key;
 
-                System.Data.DataTable dtIntrnmtcd = CommonDA.clsMaster.sbgetMaxInstrmntval(val);
+                System.Data.DataTable dtMaxVal = CommonDA.clsMaster.sbgetMaxInstrmntval(selectedClscd);
 
-                if (dtIntrnmtcd.Rows.Count > 0)
+                if (dtMaxVal.Rows.Count > 0)
                 {
-                    this.txtBarcd.Text = val + dtIntrnmtcd.Rows[0]["MAXVAL"].ToString().Trim();
+                    this.txtBarcd.Text = selectedClscd + dtMaxVal.Rows[0]["MAXVAL"].ToString().Trim();
                 }
             }
             else
             {
                 this.spdInstrmntDtl_Sheet1.Rows.Count = 0;
 
-                st = new Common.Loadifno().GetConnStr();
+                myConst = new Common.Loadifno().GetConnStr();
 
-                CommonDA.clsMaster.msServer = st.DATASOURCE;
-                CommonDA.clsMaster.msServerID = st.USERID;
-                CommonDA.clsMaster.msServerPwd = st.PASSWORD;
-                CommonDA.clsMaster.msCatalog = st.CATEGORY;
+                CommonDA.clsMaster.msServer = myConst.DATASOURCE;
+                CommonDA.clsMaster.msServerID = myConst.USERID;
+                CommonDA.clsMaster.msServerPwd = myConst.PASSWORD;
+                CommonDA.clsMaster.msCatalog = myConst.CATEGORY;
 
                 kvpitem = (System.Collections.Generic.KeyValuePair<string, string>)this.cmbInstrmntClscd.SelectedItem;
 
-                string val = kvpitem.Key;
+                string selectedClscd = kvpitem.Key;
 
-                System.Data.DataTable dtIntrnmtcd;
+                System.Data.DataTable dtInstrmnt;
 
-                if (val == "-")
+                if (selectedClscd == "-")
                 {
-                    dtIntrnmtcd = CommonDA.clsMaster.sbgetInstrmntcds();
+                    dtInstrmnt = CommonDA.clsMaster.sbgetInstrmntcds();
                 }
                 else
                 {
-                    dtIntrnmtcd = CommonDA.clsMaster.sbgetInstrmntcdsByClscd(val);
+                    dtInstrmnt = CommonDA.clsMaster.sbgetInstrmntcdsByClscd(selectedClscd);
                 }
 
-                for (int i = 0; i < dtIntrnmtcd.Rows.Count; i++)
+                for (int i = 0; i < dtInstrmnt.Rows.Count; i++)
                 {
                     this.spdInstrmntDtl_Sheet1.Rows.Count += 1;
 
                     this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Locked = true;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTCD"].ToString().Trim();
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtIntrnmtcd.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtIntrnmtcd.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCD"].ToString().Trim();
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
                 }
             }
         }
 
 
-        private void btnIntrmntAdd_Click(object sender, System.EventArgs e)
+        private void btnInstrmntDtlAdd_Click(object sender, System.EventArgs e)
         {
             this.cmbInstrmntClscd.SelectedIndex = -1;
 
@@ -455,7 +455,7 @@ namespace InstrumentMain
             this.instrmntAdd = "Y";
         }
 
-        private void btnIntrmntDel_Click(object sender, System.EventArgs e)
+        private void btnInstrmntDtlDel_Click(object sender, System.EventArgs e)
         {
             this.instrmntAdd = "D";
 

@@ -498,7 +498,7 @@ namespace InstrumentMain
             this.panel8.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(220)))), ((int)(((byte)(230)))), ((int)(((byte)(245)))));
             this.panel8.Controls.Add(this.btnPlaceRecordSave);
             this.panel8.Controls.Add(this.btnPlaceRecordDel);
-            this.panel8.Controls.Add(this.btmPlaceRecordAdd);
+            this.panel8.Controls.Add(this.btnPlaceRecordAdd);
             this.panel8.Controls.Add(this.pictureBox7);
             this.panel8.Controls.Add(this.label3);
             this.panel8.Location = new System.Drawing.Point(0, 0);
@@ -536,20 +536,20 @@ namespace InstrumentMain
             this.btnPlaceRecordDel.UseVisualStyleBackColor = true;
             this.btnPlaceRecordDel.Click += new System.EventHandler(this.btnDel_Click);
             // 
-            // btmPlaceRecordAdd
+            // btnPlaceRecordAdd
             // 
-            this.btmPlaceRecordAdd.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btmPlaceRecordAdd.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.btmPlaceRecordAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
-            this.btmPlaceRecordAdd.Image = ((System.Drawing.Image)(resources.GetObject("btmPlaceRecordAdd.Image")));
-            this.btmPlaceRecordAdd.Location = new System.Drawing.Point(168, 6);
-            this.btmPlaceRecordAdd.Name = "btmPlaceRecordAdd";
-            this.btmPlaceRecordAdd.Size = new System.Drawing.Size(96, 23);
-            this.btmPlaceRecordAdd.TabIndex = 3;
-            this.btmPlaceRecordAdd.Tag = "PLACERECORD";
-            this.btmPlaceRecordAdd.Text = "추가";
-            this.btmPlaceRecordAdd.UseVisualStyleBackColor = true;
-            this.btmPlaceRecordAdd.Click += new System.EventHandler(this.btnAdd_Click);
+            this.btnPlaceRecordAdd.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnPlaceRecordAdd.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.btnPlaceRecordAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
+            this.btnPlaceRecordAdd.Image = ((System.Drawing.Image)(resources.GetObject("btnPlaceRecordAdd.Image")));
+            this.btnPlaceRecordAdd.Location = new System.Drawing.Point(168, 6);
+            this.btnPlaceRecordAdd.Name = "btnPlaceRecordAdd";
+            this.btnPlaceRecordAdd.Size = new System.Drawing.Size(96, 23);
+            this.btnPlaceRecordAdd.TabIndex = 3;
+            this.btnPlaceRecordAdd.Tag = "PLACERECORD";
+            this.btnPlaceRecordAdd.Text = "추가";
+            this.btnPlaceRecordAdd.UseVisualStyleBackColor = true;
+            this.btnPlaceRecordAdd.Click += new System.EventHandler(this.btnAdd_Click);
             // 
             // pictureBox7
             // 
@@ -1023,8 +1023,8 @@ namespace InstrumentMain
             this.panel5.Controls.Add(this.txtBarcd);
             this.panel5.Controls.Add(this.lblbarnm);
             this.panel5.Controls.Add(this.txtBarnm);
-            this.panel5.Controls.Add(this.btnIntrmntDel);
-            this.panel5.Controls.Add(this.btnIntrmntAdd);
+            this.panel5.Controls.Add(this.btnInstrmntDtlDel);
+            this.panel5.Controls.Add(this.btnInstrmntDtlAdd);
             this.panel5.Controls.Add(this.pictureBox4);
             this.panel5.Controls.Add(this.label7);
             this.panel5.Location = new System.Drawing.Point(0, 0);
@@ -1125,33 +1125,33 @@ namespace InstrumentMain
             this.txtBarnm.TabIndex = 13;
             this.txtBarnm.Visible = false;
             // 
-            // btnIntrmntDel
+            // btnInstrmntDtlDel
             // 
-            this.btnIntrmntDel.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnIntrmntDel.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.btnIntrmntDel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
-            this.btnIntrmntDel.Image = ((System.Drawing.Image)(resources.GetObject("btnIntrmntDel.Image")));
-            this.btnIntrmntDel.Location = new System.Drawing.Point(65, 6);
-            this.btnIntrmntDel.Name = "btnIntrmntDel";
-            this.btnIntrmntDel.Size = new System.Drawing.Size(59, 23);
-            this.btnIntrmntDel.TabIndex = 5;
-            this.btnIntrmntDel.Text = "삭제";
-            this.btnIntrmntDel.UseVisualStyleBackColor = true;
-            this.btnIntrmntDel.Click += new System.EventHandler(this.btnIntrmntDel_Click);
+            this.btnInstrmntDtlDel.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnInstrmntDtlDel.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.btnInstrmntDtlDel.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
+            this.btnInstrmntDtlDel.Image = ((System.Drawing.Image)(resources.GetObject("btnInstrmntDtlDel.Image")));
+            this.btnInstrmntDtlDel.Location = new System.Drawing.Point(65, 6);
+            this.btnInstrmntDtlDel.Name = "btnInstrmntDtlDel";
+            this.btnInstrmntDtlDel.Size = new System.Drawing.Size(59, 23);
+            this.btnInstrmntDtlDel.TabIndex = 5;
+            this.btnInstrmntDtlDel.Text = "삭제";
+            this.btnInstrmntDtlDel.UseVisualStyleBackColor = true;
+            this.btnInstrmntDtlDel.Click += new System.EventHandler(this.btnInstrmntDtlDel_Click);
             // 
-            // btnIntrmntAdd
+            // btnInstrmntDtlAdd
             // 
-            this.btnIntrmntAdd.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
-            this.btnIntrmntAdd.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
-            this.btnIntrmntAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
-            this.btnIntrmntAdd.Image = ((System.Drawing.Image)(resources.GetObject("btnIntrmntAdd.Image")));
-            this.btnIntrmntAdd.Location = new System.Drawing.Point(4, 6);
-            this.btnIntrmntAdd.Name = "btnIntrmntAdd";
-            this.btnIntrmntAdd.Size = new System.Drawing.Size(59, 23);
-            this.btnIntrmntAdd.TabIndex = 3;
-            this.btnIntrmntAdd.Text = "추가";
-            this.btnIntrmntAdd.UseVisualStyleBackColor = true;
-            this.btnIntrmntAdd.Click += new System.EventHandler(this.btnIntrmntAdd_Click);
+            this.btnInstrmntDtlAdd.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
+            this.btnInstrmntDtlAdd.Font = new System.Drawing.Font("굴림", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(129)));
+            this.btnInstrmntDtlAdd.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(48)))), ((int)(((byte)(134)))), ((int)(((byte)(224)))));
+            this.btnInstrmntDtlAdd.Image = ((System.Drawing.Image)(resources.GetObject("btnInstrmntDtlAdd.Image")));
+            this.btnInstrmntDtlAdd.Location = new System.Drawing.Point(4, 6);
+            this.btnInstrmntDtlAdd.Name = "btnInstrmntDtlAdd";
+            this.btnInstrmntDtlAdd.Size = new System.Drawing.Size(59, 23);
+            this.btnInstrmntDtlAdd.TabIndex = 3;
+            this.btnInstrmntDtlAdd.Text = "추가";
+            this.btnInstrmntDtlAdd.UseVisualStyleBackColor = true;
+            this.btnInstrmntDtlAdd.Click += new System.EventHandler(this.btnInstrmntDtlAdd_Click);
             // 
             // pictureBox4
             // 

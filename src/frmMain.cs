@@ -69,7 +69,7 @@ namespace InstrumentMain
         private Panel panel8;
         private Button btnPlaceRecordSave;
         private Button btnPlaceRecordDel;
-        private Button btmPlaceRecordAdd;
+        private Button btnPlaceRecordAdd;
         private PictureBox pictureBox7;
         private Label label3;
         private TabPage tp9;
@@ -111,8 +111,8 @@ namespace InstrumentMain
         private TextBox txtBarcd;
         private Label lblbarnm;
         private TextBox txtBarnm;
-        private Button btnIntrmntDel;
-        private Button btnIntrmntAdd;
+        private Button btnInstrmntDtlDel;
+        private Button btnInstrmntDtlAdd;
         private PictureBox pictureBox4;
         private Label label7;
         public FpSpread spdInstrmntDtl;

@@ -91,7 +91,7 @@ namespace InstrumentMain.Tests
             using (frmMain f = Ui.Login())
             {
                 SheetView s = f.spdPlaceRecord_Sheet1;
-                Assert.Empty(Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click"));
+                Assert.Empty(Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click"));
                 Assert.Equal("N", s.RowHeader.Rows[0].Label);
                 Assert.Equal("01", Ui.Val(s, 0, "PLACECD"));
                 Assert.Equal(DateTime.Today, ((DateTime)Ui.Val(s, 0, "DATE")).Date);
@@ -123,11 +123,11 @@ namespace InstrumentMain.Tests
                 Assert.Equal(0, s.Rows.Count);
 
                 // one without notes is kept; a second of the same day and user is refused
-                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdPlaceRecord, 0, "USER", "admin");
                 Assert.Empty(Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
                 Assert.Equal(new[] { Today + "|" }, Db.Rows("SELECT ACTIVEDT, ACTIVETEXT FROM ACTIVEPLACE"));
-                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdPlaceRecord, 1, "USER", "admin");
                 Assert.Equal(new[] { "[ 01," + Today + ",admin ] 중복되는 기록지가 있습니다. " }, Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
             }
@@ -170,7 +170,7 @@ namespace InstrumentMain.Tests
                 ComboBox cls = Ui.Get<ComboBox>(f, "cmbInstrmntClscd");
                 Assert.Equal("불출", Ui.Val(s, 0, "INSTRMNTSTATNM"));
 
-                Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
+                Ui.Click(f, "btnInstrmntDtlAdd", "btnInstrmntDtlAdd_Click");
                 cls.SelectedIndex = 1;
                 Ui.Call(f, "cmbInstrmntClscd_SelectionChangeCommitted", cls);
                 Assert.Equal("01000000001", Ui.Get<TextBox>(f, "txtBarcd").Text);
@@ -188,18 +188,18 @@ namespace InstrumentMain.Tests
                 Assert.Equal(2, s.Rows.Count);
 
                 s.SetActiveCell(1, 0);
-                Ui.Click(f, "btnIntrmntDel", "btnIntrmntDel_Click");
+                Ui.Click(f, "btnInstrmntDtlDel", "btnInstrmntDtlDel_Click");
                 Assert.Equal("D", s.RowHeader.Rows[1].Label);
                 Assert.Empty(Ui.Click(f, "btnInstrmntDtlSave", "btnInstrmntDtlSave_Click"));
                 Assert.Equal(new[] { "01000000001" }, Db.Rows("SELECT INSTRMNTCD FROM INSTRMNT"));
 
-                Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
+                Ui.Click(f, "btnInstrmntDtlAdd", "btnInstrmntDtlAdd_Click");
                 Ui.Get<TextBox>(f, "txtBarcd").Text = "01000000009";
                 Ui.Get<TextBox>(f, "txtBarnm").Text = "첼로";
                 Ui.Click(f, "btnInstrmntDtlSave", "btnInstrmntDtlSave_Click");
                 Assert.Equal(new[] { "01000000001" }, Db.Rows("SELECT INSTRMNTCD FROM INSTRMNT"));
 
-                Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
+                Ui.Click(f, "btnInstrmntDtlAdd", "btnInstrmntDtlAdd_Click");
                 Ui.Click(f, "btnInit", "btnInit_Click");
                 Assert.False(Ui.Get<TextBox>(f, "txtBarcd").Visible);
                 Assert.False(Ui.Get<Button>(f, "btnInstrmntDtlSave").Visible);

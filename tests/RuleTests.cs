@@ -69,7 +69,7 @@ namespace InstrumentMain.Tests
                 Ui.Edit(f, f.spdInstrmnt, 1, "INSTRMNTCLSNM", "타악기");
                 Assert.Equal(new[] { "[ 01 ] 해당분류 코드는 사용중인 악기코드입니다. " }, Ui.Click(f, "btnInstrmntSave", "btnInstrmntSave_Click"));
 
-                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdPlaceRecord, 1, "DATE", "2026-12-01");
                 Ui.Edit(f, f.spdPlaceRecord, 1, "USER", "admin");
                 Ui.Edit(f, f.spdPlaceRecord, 1, "ACTIVETEXT", "독주");
@@ -95,12 +95,12 @@ namespace InstrumentMain.Tests
                 Assert.Empty(Db.Rows("SELECT * FROM INSTRMNTCLS"));
 
                 SheetView s = f.spdPlaceRecord_Sheet1;
-                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdPlaceRecord, 0, "USER", "admin");
                 Ui.Edit(f, f.spdPlaceRecord, 0, "ETIME", "11:15");
                 Ui.Edit(f, f.spdPlaceRecord, 0, "ACTIVETEXT", "노래");
                 s.SetActiveCell(0, 0);
-                Ui.Click(f, "btmPlaceRecordAdd", "btnAdd_Click");
+                Ui.Click(f, "btnPlaceRecordAdd", "btnAdd_Click");
                 Ui.Edit(f, f.spdPlaceRecord, 1, "ACTIVETEXT", "담당자 없음");
                 Assert.Empty(Ui.Click(f, "btnPlaceRecordSave", "btnPlaceRecordSave_Click"));
 
@@ -137,7 +137,7 @@ namespace InstrumentMain.Tests
             using (frmMain f = Ui.Login())
             {
                 ComboBox cls = Ui.Get<ComboBox>(f, "cmbInstrmntClscd");
-                Ui.Click(f, "btnIntrmntAdd", "btnIntrmntAdd_Click");
+                Ui.Click(f, "btnInstrmntDtlAdd", "btnInstrmntDtlAdd_Click");
                 cls.SelectedIndex = 1;
                 Ui.Call(f, "cmbInstrmntClscd_SelectionChangeCommitted", cls);
                 Assert.Equal("01000000008", Ui.Get<TextBox>(f, "txtBarcd").Text);
