@@ -110,7 +110,7 @@ namespace InstrumentMain
                 cellDate.DropDownButton = true;
                 cellDate.UserDefinedFormat = "yyyy-MM-dd";
                 // The date cell gets its own picker formatted as yyyy-MM-dd. The save handler
-                // relies on that format when it strips the dashes.
+                // reads the date back from it and sends it as yyyyMMdd.
                 sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["DATE"].Index].CellType = cellDate;
                 // Date and end time default to the current moment; the start time is left empty.
                 sheetView.Cells[sheetView.ActiveRowIndex, sheetView.Columns["DATE"].Index].Value = DateTime.Now;
