@@ -363,10 +363,10 @@ namespace InstrumentMain
 
                 this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Locked = true;
                 this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCD"].ToString().Trim();
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
-                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim();
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim();
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim();
+                this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim();
             }
         }
 
@@ -427,10 +427,10 @@ namespace InstrumentMain
 
                     this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Locked = true;
                     this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCD"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCD"].ToString().Trim();
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim(); ;
-                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim(); ;
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTNM"].ToString().Trim();
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INTRMNTCLSCD"].Index].Value = dtInstrmnt.Rows[i]["INTRMNTCLSCD"].ToString().Trim();
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTCLSNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTCLSNM"].ToString().Trim();
+                    this.spdInstrmntDtl_Sheet1.Cells[this.spdInstrmntDtl_Sheet1.Rows.Count - 1, spdInstrmntDtl_Sheet1.Columns["INSTRMNTSTATNM"].Index].Value = dtInstrmnt.Rows[i]["INSTRMNTSTATNM"].ToString().Trim();
                 }
             }
         }
